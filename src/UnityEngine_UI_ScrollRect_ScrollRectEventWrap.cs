@@ -33,8 +33,7 @@ public class UnityEngine_UI_ScrollRect_ScrollRectEventWrap
 			// error.
 			if (count == 0)
 			{
-				UnityEngine.UI.ScrollRect.ScrollRectEvent obj = new UnityEngine.UI.ScrollRect.ScrollRectEvent();
-				LuaInterface.ToLua.PushObject(L, obj);
+				LuaInterface.ToLua.PushObject(L, new UnityEngine.UI.ScrollRect.ScrollRectEvent());
 				return 1;
 			}
 			else
